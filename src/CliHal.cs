@@ -43,7 +43,7 @@ namespace Intel.SSR.Services.Cli
         public PltCfgTargetProperties PlatformConfigInfo(int timeOutMilliSec)
         {
             if (cliWrapper == null)
-                throw new Exception("Call 'Open' function prior to 'GeneratePlatformConfig'");
+                throw new Exception("Call 'Open' function prior to 'PlatformConfigInfo'");
 
             ulong address = 0;
             int size = 0;
