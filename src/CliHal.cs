@@ -37,7 +37,7 @@ namespace Intel.SSR.Services.Cli
             // Address and size start at zero and are filled in by the wrapper through ref.
             cliWrapper.GetGeneratePlatformConfig(generateSuppressedKnobs, ref address, ref size, timeOutMilliSec);
 
-            return new PltCfgTargetProperties(address, size);;
+            return new PltCfgTargetProperties(address, size);
         }
 
         public PltCfgTargetProperties PlatformConfigInfo(int timeOutMilliSec)
@@ -50,7 +50,7 @@ namespace Intel.SSR.Services.Cli
 
             cliWrapper.GetPlatformConfigInfo(ref address, ref size, timeOutMilliSec);
 
-            return new PltCfgTargetProperties(address, size);;
+            return new PltCfgTargetProperties(address, size);
         }
     }
 }
